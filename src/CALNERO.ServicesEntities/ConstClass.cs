@@ -1,0 +1,7 @@
+namespace CALNERO.ServicesEntities
+{
+    public class ConstClass
+    {
+        
+    }
+}

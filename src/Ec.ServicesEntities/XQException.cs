@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace CALNERO.SharedUtilities
+{
+    [Serializable, DataContract]
+    public class XQException : Exception
+    {
+        private object[] _ListParams;
+        private string _ErrorCode = string.Empty;
+
+        public XQException()
+            : base("")
+        {
+            _ListParams = null;
+            _ErrorCode = string.Empty;
+        }
+
+        public XQException(string strMessage, Exception InnerException)
+            : base(strMessage, InnerException)
+        {
+            _ListParams = null;
+            _ErrorCode = string.Empty;
+        }
+
+        public XQException(string strMessage, string errCode, params object[] list)
+            : base(strMessage)
+        {
+            _ListParams = list;
+            _ErrorCode = errCode;
+        }
+
+        /// <summary>
+        /// 需要显示的参数列表
+        /// </summary>
+        [DataMember]
+        public object[] ListParams
+        {
+            get { return _ListParams; }
+            set { _ListParams = value; }
+        }
+
+        /// <summary>
+        /// 错误标识
+        /// </summary>
+        [DataMember]
+        public string ErrorCode
+        {
+            get { return _ErrorCode; }
+            set { _ErrorCode = value; }
+        }
+
+    }
+}

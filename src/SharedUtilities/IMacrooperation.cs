@@ -1,0 +1,8 @@
+namespace CALNERO.SharedUtilities
+{
+    public interface IMacrooperation
+    {
+        BusinessTaskInfo Taskinfo { get; set; }
+        void DoWork();
+    }
+}
