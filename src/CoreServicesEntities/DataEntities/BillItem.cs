@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Runtime.Serialization;
 using System.Reflection;
-using EC.XmlHelper;
 
 
 namespace CALNERO.ServicesEntities

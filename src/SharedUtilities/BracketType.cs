@@ -1,0 +1,6 @@
+namespace CALNERO.SharedUtilities
+{
+    public enum BracketType
+    {
+    }
+}
