@@ -766,33 +766,33 @@ namespace CALNERO.ServicesEntities
             AuxiLang = (LangSetting)Enum.Parse(typeof(LangSetting), strTemp[0], true);
             bIsAdmin = TypeConverter.NullToBool(strTemp[1]);
             dblExchRate = TypeConverter.NullToDbl(strTemp[2]);
-            LoginGUID = strTemp[4];
-            loginType = (LoginType)Enum.Parse(typeof(LoginType), strTemp[5], true);
-            OffiLang = (LangSetting)Enum.Parse(typeof(LangSetting), strTemp[6], true);
-            strAccountID = strTemp[7];
-            strAccountName = strTemp[8];
-            strConversionType = strTemp[9];
-            strCurrencyCode = strTemp[10];
-            strCurrencyName = strTemp[11];
-            strOperateDate = strTemp[12];
-            strOperatorID = strTemp[13];
-            strOperatorName = strTemp[15];
-            strPassword = strTemp[18];
-            strSystemDate = strTemp[19];
-            strSystemDateFull = strTemp[20];
-            WebGUID = strTemp[21];
-            ClientGUID = strTemp[22];
-            strMacAddress = strTemp[23];
-            strMainAccID = strTemp[24];
-            IsTrialVersion = Convert.ToBoolean(strTemp[25]);
-            strStartYear = strTemp[26];
-            strStartMonth = strTemp[27];
-            strPeriodBeginDate = strTemp[28];
-            strPeriodEndDate = strTemp[29];
-            strAccountType = strTemp[30];
+            LoginGUID = strTemp[3];
+            loginType = (LoginType)Enum.Parse(typeof(LoginType), strTemp[4], true);
+            OffiLang = (LangSetting)Enum.Parse(typeof(LangSetting), strTemp[5], true);
+            strAccountID = strTemp[6];
+            strAccountName = strTemp[7];
+            strConversionType = strTemp[8];
+            strCurrencyCode = strTemp[9];
+            strCurrencyName = strTemp[10];
+            strOperateDate = strTemp[11];
+            strOperatorID = strTemp[12];
+            strOperatorName = strTemp[13];
+            strPassword = strTemp[14];
+            strSystemDate = strTemp[15];
+            strSystemDateFull = strTemp[16];
+            WebGUID = strTemp[17];
+            ClientGUID = strTemp[18];
+            strMacAddress = strTemp[19];
+            strMainAccID = strTemp[20];
+            IsTrialVersion = Convert.ToBoolean(strTemp[21]);
+            strStartYear = strTemp[22];
+            strStartMonth = strTemp[23];
+            strPeriodBeginDate = strTemp[24];
+            strPeriodEndDate = strTemp[25];
+            strAccountType = strTemp[26];
             try
             {
-                InterfaceLayout = (InterfaceLayoutSetting)Enum.Parse(typeof(InterfaceLayoutSetting), strTemp[31], true);
+                InterfaceLayout = (InterfaceLayoutSetting)Enum.Parse(typeof(InterfaceLayoutSetting), strTemp[27], true);
             }
             catch
             {
@@ -800,7 +800,7 @@ namespace CALNERO.ServicesEntities
             }
             try
             {
-                NetWork = (NetWorkType)Enum.Parse(typeof(NetWorkType), strTemp[32], true);
+                NetWork = (NetWorkType)Enum.Parse(typeof(NetWorkType), strTemp[28], true);
             }
             catch
             {
@@ -808,16 +808,16 @@ namespace CALNERO.ServicesEntities
             }
             try
             {
-                ClientIP = strTemp[33];
+                ClientIP = strTemp[29];
             }
             catch
             {
                 ClientIP = "";
             }
-            strPhoneNum = strTemp[34];
-            strLowerLevel = strTemp[35];
-            strZZYear = strTemp[36];
-            strZZMonth = strTemp[37];
+            strPhoneNum = strTemp[30];
+            strLowerLevel = strTemp[31];
+            strZZYear = strTemp[32];
+            strZZMonth = strTemp[33];
         }
 
     }
