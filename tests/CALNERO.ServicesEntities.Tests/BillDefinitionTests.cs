@@ -62,6 +62,9 @@ namespace CALNERO.ServicesEntities.Tests
             Assert.Equal(new[] { "Order_Head", "Order_Body" }, elements.Select(e => (string)e.Attribute("sViewName")));
             Assert.Equal("Order_Head_T", (string)elements[0].Attribute("sPTableName"));
             Assert.Equal("ID", (string)elements[0].Element("domProp").Element("Prop").Attribute("PKName"));
+
+            XElement bare = XElement.Parse(new ViewItem { sViewName = "Order_Foot" }.ToXML()).Element("ViewItem");
+            Assert.Equal("", (string)bare.Element("domProp"));
         }
 
         [Fact]
@@ -80,6 +83,10 @@ namespace CALNERO.ServicesEntities.Tests
             Assert.NotSame(bill.ViewItems.Items[1], copy.ViewItems.Items[1]);
             Assert.Equal(new[] { "Order_Head", "Order_Body" }, copy.ViewItems.Items.Select(v => v.sViewName));
             Assert.Equal("<Prop PKName=\"ID\" />", copy.ViewItems.Items[1].domPropStr);
+
+            ViewItem bare = new ViewItem(new ViewItem(new ViewItem { sViewName = "Order_Foot" }));
+            Assert.Equal("Order_Foot", bare.sViewName);
+            Assert.Null(bare.domProp.Root);
         }
 
         [Fact]
@@ -93,6 +100,9 @@ namespace CALNERO.ServicesEntities.Tests
 
             ui.domDataStr = "";
             Assert.Null(ui.domData.Root);
+
+            ui.domEnumRuleStr = ui.domPreciRuleStr = ui.domEnumAuthStr = "";
+            Assert.Equal("", new UIItem(ui).domEnumAuthStr);
         }
 
         [Fact]

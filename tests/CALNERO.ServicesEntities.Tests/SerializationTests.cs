@@ -42,6 +42,7 @@ namespace CALNERO.ServicesEntities.Tests
             BillItem bill = new BillItem { sBillName = "SaleOrder", bShowAllSubLevel = true };
             bill.UIItem_DIS.domDataStr = "<Fields />";
             bill.ViewItems.Items.Add(new ViewItem { sViewName = "Head", domPropStr = "<Prop />" });
+            bill.ViewItems.Items.Add(new ViewItem { sViewName = "Foot" });
             AlertDataDTO alert = new AlertDataDTO { AlertCode = "A1", TaskType = TaskType.Alert };
             alert.PlanSchedule = new Schedule { PlanType = "W", Hour = 6 };
             alert.lstOnComming = new List<AlertNotifyRule> { new AlertNotifyRule { NotifyDays = 3 } };
@@ -54,6 +55,7 @@ namespace CALNERO.ServicesEntities.Tests
             Assert.True(billBack.bShowAllSubLevel);
             Assert.Equal("Fields", billBack.UIItem_DIS.domData.Root.Name.LocalName);
             Assert.Equal("Prop", billBack.ViewItems.Items[0].domProp.Root.Name.LocalName);
+            Assert.Equal("Foot", billBack.ViewItems.Items[1].sViewName);
             Assert.Equal("A1", alertBack.AlertCode);
             Assert.Equal(TaskType.Alert, alertBack.TaskType);
             Assert.Equal(6, alertBack.PlanSchedule.Hour);

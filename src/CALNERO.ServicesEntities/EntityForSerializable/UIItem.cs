@@ -223,7 +223,7 @@ namespace CALNERO.ServicesEntities
             set
             {
                 _domEnumRuleStr = value;
-                if (value != null)
+                if (!string.IsNullOrEmpty(value))
                 {
                     _domEnumRule = XDocument.Parse(value);
                 }
@@ -255,7 +255,7 @@ namespace CALNERO.ServicesEntities
             set
             {
                 _domPreciRuleStr = value;
-                if (value != null)
+                if (!string.IsNullOrEmpty(value))
                 {
                     _domPreciRule = XDocument.Parse(value);
                 }
@@ -288,7 +288,7 @@ namespace CALNERO.ServicesEntities
             set
             {
                 _domEnumAuthStr = value;
-                if (value != null)
+                if (!string.IsNullOrEmpty(value))
                 {
                     _domEnumAuth = XDocument.Parse(value);
                 }

@@ -356,7 +356,10 @@ namespace CALNERO.ServicesEntities
             set
             {
                 _domPropStr = value;
-                _domProp = XDocument.Parse(value);
+                if (!string.IsNullOrEmpty(value))
+                {
+                    _domProp = XDocument.Parse(value);
+                }
             }
         }
 
@@ -364,7 +367,11 @@ namespace CALNERO.ServicesEntities
         {
             get
             {
-                return _domProp;
+                if (_domProp != null)
+                {
+                    return _domProp;
+                }
+                return new XDocument();
             }
             set
             {
