@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 
 namespace CALNERO.SharedUtilities
 {
-    [Serializable, DataContract]
+    [Serializable, KnownType(typeof(object[]))]
     public class XQException : Exception
     {
         private object[] _ListParams;
@@ -28,6 +28,20 @@ namespace CALNERO.SharedUtilities
         {
             _ListParams = list;
             _ErrorCode = errCode;
+        }
+
+        protected XQException(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+            _ListParams = (object[])info.GetValue("ListParams", typeof(object[]));
+            _ErrorCode = info.GetString("ErrorCode");
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("ListParams", _ListParams);
+            info.AddValue("ErrorCode", _ErrorCode);
         }
 
         /// <summary>

@@ -67,6 +67,11 @@ namespace CALNERO.ServicesEntities.Tests
             Assert.Equal("E101", form.ErrorCode);
             Assert.Equal(new object[] { "SO01", 3 }, form.ListParams);
 
+            XQException back = SerializationTests.RoundTrip(error);
+            Assert.Equal("Bill {0} locked", back.Message);
+            Assert.Equal("E101", back.ErrorCode);
+            Assert.Equal(new object[] { "SO01", 3 }, back.ListParams);
+
             Exception inner = new InvalidOperationException();
             Assert.Same(inner, new XQException("wrapped", inner).InnerException);
         }
