@@ -31,8 +31,7 @@ namespace CALNERO.ServicesEntities
             byte[] dataBytes = new byte[stream.Length];
             stream.Position = 0;
             stream.Read(dataBytes, 0, (int)stream.Length);
-            string r = Encoding.UTF8.GetString(dataBytes);
-            return r;
+            return Encoding.UTF8.GetString(dataBytes);
         }
     }
 }

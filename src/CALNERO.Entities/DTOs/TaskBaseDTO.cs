@@ -105,7 +105,7 @@ namespace CALNERO.ServicesEntities
             get
             {
                 if (_ValueList.ContainsKey("TaskType"))
-                    return (TaskType)Enum.Parse(typeof(TaskType), (string)_ValueList["TaskType"].ToString());
+                    return (TaskType)Enum.Parse(typeof(TaskType), _ValueList["TaskType"].ToString());
                 return TaskType.Other;
             }
             set
@@ -119,7 +119,7 @@ namespace CALNERO.ServicesEntities
             get
             {
                 if (_ValueList.ContainsKey("TaskState"))
-                    return (TaskItemState)Enum.Parse(typeof(TaskItemState), (string)_ValueList["TaskState"].ToString());
+                    return (TaskItemState)Enum.Parse(typeof(TaskItemState), _ValueList["TaskState"].ToString());
                 return TaskItemState.None;
             }
             set

@@ -48,7 +48,7 @@ namespace CALNERO.ServicesEntities
             }
             set
             {
-                this.ValueList["UsedUser"] = (string)value;
+                this.ValueList["UsedUser"] = value;
             }
         }
         /// <summary>

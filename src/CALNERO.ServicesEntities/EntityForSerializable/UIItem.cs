@@ -333,10 +333,8 @@ namespace CALNERO.ServicesEntities
             xe.AppendChild(xe1);
 
             doc.DocumentElement.AppendChild(xe);
-            string s = doc.OuterXml;
-            doc = null;
 
-            return s;
+            return doc.OuterXml;
         }
     }
 }

@@ -413,9 +413,8 @@ namespace CALNERO.ServicesEntities
             xe.SetAttribute("sOrderByRule", sOrderByRule);
             xe.SetAttribute("sGroupByRule", sGroupByRule);
 
-            string s = this.domProp.ToString();
             XmlElement xe1 = doc.CreateElement("domProp");
-            xe1.InnerXml = s;
+            xe1.InnerXml = this.domProp.ToString();
             xe.AppendChild(xe1);
 
             doc.DocumentElement.AppendChild(xe);

@@ -922,9 +922,7 @@ namespace CALNERO.ServicesEntities
 
             xmlDoc.DocumentElement.AppendChild(xe);
 
-            string sXmlDoc = xmlDoc.OuterXml;
-            xmlDoc = null;
-            return (sXmlDoc);			
+            return xmlDoc.OuterXml;
         }
 
         #region 扩展使用的属性，字符串属性仅仅用于标识，实际使用数据对象
