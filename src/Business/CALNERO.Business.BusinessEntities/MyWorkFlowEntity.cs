@@ -134,11 +134,11 @@ namespace CALNERO.ServicesEntities
         {
             get 
             {
-                string strDay = dueLimit.ToString("0.00");
-                string[] str = strDay.Split('.');
-                int miniter = (int)((double.Parse("0." + str[1]) * 60));
+                string strHour = dueLimit.ToString("0.00");
+                string[] parts = strHour.Split('.');
+                int minute = (int)(double.Parse("0." + parts[1]) * 60);
 
-                return string.Format("{0}小时{1}分钟", Math.Floor(dueLimit), miniter);
+                return string.Format("{0}小时{1}分钟", Math.Floor(dueLimit), minute);
             }
         }
 
@@ -206,7 +206,7 @@ namespace CALNERO.ServicesEntities
             }
         }
 
-        #region IMyPropertyChanged Memebers
+        #region INotifyPropertyChanged Members
 
         public event PropertyChangedEventHandler PropertyChanged;
 

@@ -7,7 +7,7 @@ namespace CALNERO.ServicesEntities
     {
         #region Methods
 
-        #region IMyPropertyChanged Memebers
+        #region INotifyPropertyChanged Members
 
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -249,10 +249,10 @@ namespace CALNERO.ServicesEntities
         {
             get
             {
-                string strDay = dueLimit.ToString("0.00");
-                string[] str = strDay.Split('.');
-                int miniter = (int)((double.Parse("0." + str[1]) * 60));
-                return string.Format("{0}小时{1}分钟", Math.Floor(dueLimit), miniter);
+                string strHour = dueLimit.ToString("0.00");
+                string[] parts = strHour.Split('.');
+                int minute = (int)(double.Parse("0." + parts[1]) * 60);
+                return string.Format("{0}小时{1}分钟", Math.Floor(dueLimit), minute);
             }
         }
 

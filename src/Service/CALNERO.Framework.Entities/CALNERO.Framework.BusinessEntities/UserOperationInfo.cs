@@ -80,19 +80,18 @@ namespace CALNERO.SharedUtilities
 
         public string encode()
         {
-            string str = "";
+            string operations = "";
             if (UserOperationEntityList != null)
             {
                 try
                 {
-                    List<UserOperationEntity> List = UserOperationEntityList.ToList();
-                    foreach (UserOperationEntity obj in List)
+                    foreach (UserOperationEntity obj in UserOperationEntityList.ToList())
                     {
                         try
                         {
                             if (obj == null)
                                 continue;
-                            str += "##" + obj.encode();
+                            operations += "##" + obj.encode();
                         }
                         catch{}
                     }
@@ -109,7 +108,7 @@ namespace CALNERO.SharedUtilities
                             + cAccID+"||"
                             + ClientGUID+"||"
                             + LoginGUID+"||"
-                            + str;
+                            + operations;
 
         }
 
@@ -117,23 +116,22 @@ namespace CALNERO.SharedUtilities
         {
             if (str.Length == 0)
                 return;
-            string[] ss = str.Split(new string[] { "||" }, StringSplitOptions.None);
-            UserID = ss[0];
-            UserName = ss[1];
-            ClientIP = ss[2];
-            SessionID = ss[3];
-            ClientType = ss[4];
-            cAccID = ss[5];
-            ClientGUID = ss[6];
-            LoginGUID = ss[7];
-            string str1 = ss[8];
-            string[] o = str1.Split(new string[] { "##" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] fields = str.Split(new string[] { "||" }, StringSplitOptions.None);
+            UserID = fields[0];
+            UserName = fields[1];
+            ClientIP = fields[2];
+            SessionID = fields[3];
+            ClientType = fields[4];
+            cAccID = fields[5];
+            ClientGUID = fields[6];
+            LoginGUID = fields[7];
+            string[] operationTexts = fields[8].Split(new string[] { "##" }, StringSplitOptions.RemoveEmptyEntries);
             UserOperationEntityList = new Queue<UserOperationEntity>();
-            foreach (string str2 in o)
+            foreach (string operationText in operationTexts)
             {
-                UserOperationEntity uo = new UserOperationEntity();
-                uo.decode(str2);
-                UserOperationEntityList.Enqueue(uo);
+                UserOperationEntity userOperation = new UserOperationEntity();
+                userOperation.decode(operationText);
+                UserOperationEntityList.Enqueue(userOperation);
             }
         }
 
@@ -191,10 +189,10 @@ namespace CALNERO.SharedUtilities
         {
             if (str.Length == 0)
                 return;
-            string[] ss = str.Split(new string[] { "||" }, StringSplitOptions.None);
-            ClientID = ss[0];
-            ServerID = ss[1];
-            WebID = ss[2];
+            string[] fields = str.Split(new string[] { "||" }, StringSplitOptions.None);
+            ClientID = fields[0];
+            ServerID = fields[1];
+            WebID = fields[2];
         }
 
 
@@ -236,9 +234,9 @@ namespace CALNERO.SharedUtilities
         {
             if (str.Length == 0)
                 return;
-            string[] ss = str.Split(new string[] { "#" }, StringSplitOptions.None);
-            OperationFun = ss[0];
-            OperationTime = Convert.ToDateTime(ss[1]);
+            string[] fields = str.Split(new string[] { "#" }, StringSplitOptions.None);
+            OperationFun = fields[0];
+            OperationTime = Convert.ToDateTime(fields[1]);
         }
     }
 
