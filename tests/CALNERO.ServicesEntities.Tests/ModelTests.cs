@@ -58,7 +58,7 @@ namespace CALNERO.ServicesEntities.Tests
             flow.DueLimit = 3;
             todo.AuditLimit = flow.AuditLimit = 1.5;
 
-            Assert.Equal(new[] { "BillCode", "BillCode", "DueLimitString", "AuditLimit" }, todoNames);
+            Assert.Equal(new[] { "BillCode", "BillCode", "DueLimit", "DueLimitString", "AuditLimit" }, todoNames);
             Assert.Equal(todoNames, flowNames);
             Assert.Equal("2小时30分钟", todo.DueLimitString);
             Assert.Equal("3小时0分钟", flow.DueLimitString);
@@ -66,6 +66,11 @@ namespace CALNERO.ServicesEntities.Tests
             Assert.Equal("1.5小时", flow.AuditLimitString);
             flow.DueLimit = 0.25;
             Assert.Equal("0小时15分钟", flow.DueLimitString);
+
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            todo.DueLimit = flow.DueLimit = 2.999;
+            Assert.Equal("3小时0分钟", todo.DueLimitString);
+            Assert.Equal("3小时0分钟", flow.DueLimitString);
         }
     }
 }

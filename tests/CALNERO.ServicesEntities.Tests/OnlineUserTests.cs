@@ -84,14 +84,17 @@ namespace CALNERO.ServicesEntities.Tests
         }
 
         [Fact]
-        public void CloneCopiesFieldsAndSharesOperations()
+        public void CloneCopiesFieldsAndOperations()
         {
             OnlineUserInfo user = MakeUser();
+            user.LastLoginDateTime = Start;
             OnlineUserInfo clone = user.Clone();
 
             Assert.NotSame(user, clone);
             Assert.Equal(user.encode(), clone.encode());
-            Assert.Same(user.UserOperationEntityList, clone.UserOperationEntityList);
+            Assert.Equal(Start, clone.LastLoginDateTime);
+            clone.InsertUserOperation("Delete", Start);
+            Assert.NotEqual(user.encode(), clone.encode());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace CALNERO.ServicesEntities
 {
@@ -126,6 +127,7 @@ namespace CALNERO.ServicesEntities
             set
             {
                 dueLimit = value;
+                RaisePropertyChanged("DueLimit");
                 RaisePropertyChanged("DueLimitString");
             }
         }
@@ -134,11 +136,11 @@ namespace CALNERO.ServicesEntities
         {
             get 
             {
-                string strHour = dueLimit.ToString("0.00");
+                string strHour = dueLimit.ToString("0.00", CultureInfo.InvariantCulture);
                 string[] parts = strHour.Split('.');
-                int minute = (int)(double.Parse("0." + parts[1]) * 60);
+                int minute = (int)(double.Parse("0." + parts[1], CultureInfo.InvariantCulture) * 60);
 
-                return string.Format("{0}小时{1}分钟", Math.Floor(dueLimit), minute);
+                return string.Format("{0}小时{1}分钟", Math.Floor(double.Parse(strHour, CultureInfo.InvariantCulture)), minute);
             }
         }
 

@@ -71,7 +71,8 @@ namespace CALNERO.SharedUtilities
             clone.cAccID=cAccID;
             clone.ClientGUID=ClientGUID;
             clone.LoginGUID=LoginGUID;
-            clone.UserOperationEntityList = UserOperationEntityList;
+            clone.UserOperationEntityList = UserOperationEntityList == null ? null : new Queue<UserOperationEntity>(UserOperationEntityList);
+            clone.LastLoginDateTime = LastLoginDateTime;
             
             return clone;
         }
